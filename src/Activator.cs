@@ -2,15 +2,15 @@ using UnityEngine;
 
 public class Activator : MonoBehaviour
 {
-    private bool active;
+    private int active;
     public GameObject note;
     public EurovisionManager manager;
     void OnTriggerEnter2D(Collider2D collision)
     {
         Debug.Log("Ha entrado algo");
-        // Set for any collider entering, before the tag check; note keeps the last Note-tagged
+        // Counted for any collider entering, before the tag check; note keeps the last Note-tagged
         // object.
-        active = true;
+        active++;
         if (collision.gameObject.tag=="Note") {
             Debug.Log("Es una nota");
             note = collision.gameObject;
@@ -19,13 +19,13 @@ public class Activator : MonoBehaviour
 
     void OnTriggerExit2D(Collider2D collision)
     {
-       active = false;
+       active--;
     }
 
     public void hitNote() {
         Debug.Log("Se ha pulsado un boton");
         // A press in the zone gains 5 points; any other press loses 1.
-        if (active)
+        if (active > 0)
         {
             Debug.Log("Se suman puntos");
             Destroy(note);
